@@ -116,7 +116,7 @@ namespace ConfigHelperDemo.Tests
         [Fact]
         public void SaveWithEmptyFieldsWritesNothingAndMarksTheFirst()
         {
-            object remembered = new RegistryReaderWriter().Read("Company");
+            object before = new RegistryReaderWriter().Read("Company");
             Type("txtCompany", " ");
             Type("txtApplication", String.Empty);
             Click("btnSave");
@@ -125,7 +125,7 @@ namespace ConfigHelperDemo.Tests
             Assert.Equal("Correct the errors to continue", Status);
             Assert.Equal("Company is required", errors.GetError(Get<Control>("txtCompany")));
             Assert.Equal(String.Empty, errors.GetError(Get<Control>("txtApplication")));
-            Assert.Equal(remembered, new RegistryReaderWriter().Read("Company"));
+            Assert.Equal(before, new RegistryReaderWriter().Read("Company"));
         }
 
         [Fact]
