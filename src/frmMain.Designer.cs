@@ -155,7 +155,7 @@ namespace KellermanSoftware.ConfigHelperDemo
             // btnRegEdit
             // 
             this.btnRegEdit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnRegEdit.Image = global::KellermanSoftware.ConfigHelperDemo.Properties.Resources._51658;
+            this.btnRegEdit.Image = global::KellermanSoftware.ConfigHelperDemo.Properties.Resources.regedit;
             this.btnRegEdit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnRegEdit.Location = new System.Drawing.Point(467, 115);
             this.btnRegEdit.Name = "btnRegEdit";

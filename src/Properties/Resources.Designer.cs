@@ -55,9 +55,9 @@ namespace KellermanSoftware.ConfigHelperDemo.Properties {
             }
         }
         
-        internal static System.Drawing.Bitmap _51658 {
+        internal static System.Drawing.Bitmap regedit {
             get {
-                object obj = ResourceManager.GetObject("_51658", resourceCulture);
+                object obj = ResourceManager.GetObject("regedit", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
