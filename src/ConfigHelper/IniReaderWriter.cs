@@ -13,8 +13,7 @@ namespace KellermanSoftware.ConfigHelper
             if (!File.Exists(filePath)) return String.Empty;
 
             string[] lines = File.ReadAllLines(filePath);
-            int end;
-            int index = FindKey(lines, section, key, out end);
+            int index = FindKey(lines, section, key, out _);
             return index < 0 ? String.Empty : lines[index].Substring(lines[index].IndexOf('=') + 1).Trim();
         }
 
